@@ -6,6 +6,15 @@ namespace Models;
 
 public partial class AppDbContext : DbContext
 {
+    public AppDbContext()
+    {
+    }
+
+    public AppDbContext(DbContextOptions<AppDbContext> options)
+        : base(options)
+    {
+    }
+
     /// <summary>
     /// DbContext fills in every public DbSet property with a setter when the context is built, so
     /// these properties need no initialiser. They are virtual so a derived context or a test double
